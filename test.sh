@@ -1,4 +1,4 @@
-# The job: asks five times, keeps the answers, exits 0.
+# The job: asks five times and exits 0.
 out=$(printf 'Ana\nLuis\n\nEva\nSol\nMar\n' | dotnet run 2>&1)
 if [ $? = 0 ] && [ $(grep -o 'ESCRIBE 5 NOMBRES #' <<<"$out" | wc -l) = 5 ]; then
 	echo '1 passed, 0 failed'

@@ -16,8 +16,7 @@ class MyType {
 		while (true) {
 			// Loop stops once Contador exceeds 5, giving exactly five prompts.
 			if (numbers_pkg.Ogt(Contador, numbers_pkg.make_value__2(5))) break;
-			var prompt_value_11 = numbers_pkg.string_of(numbers_pkg.make_string_value("ESCRIBE 5 NOMBRES # "));
-			Nombres.Set_Value(Contador, ada_runtime_pkg.prompt_dialog(prompt_value_11,true));
+			Nombres.Set_Value(Contador, ada_runtime_pkg.prompt_dialog(numbers_pkg.string_of(numbers_pkg.make_string_value("ESCRIBE 5 NOMBRES # ")),true));
 			Contador = numbers_pkg.Oadd(Contador,numbers_pkg.make_value__2(1))._deep_clone();
 		} /* end loop */
 	}
